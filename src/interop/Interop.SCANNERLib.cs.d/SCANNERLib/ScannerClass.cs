@@ -751,5 +751,47 @@ namespace SCANNERLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]  // DISPID_ABOUTBOX
         public virtual extern void AboutBox();
+        
+        // Click
+        // Event of _DScannerEvents, DISPID: DISPID_CLICK
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_ClickEventHandler Click;
+        
+        // DblClick
+        // Event of _DScannerEvents, DISPID: DISPID_DBLCLICK
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_DblClickEventHandler DblClick;
+        
+        // MouseDown
+        // Event of _DScannerEvents, DISPID: DISPID_MOUSEDOWN
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_MouseDownEventHandler MouseDown;
+        
+        // MouseMove
+        // Event of _DScannerEvents, DISPID: DISPID_MOUSEMOVE
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_MouseMoveEventHandler MouseMove;
+        
+        // MouseUp
+        // Event of _DScannerEvents, DISPID: DISPID_MOUSEUP
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_MouseUpEventHandler MouseUp;
+        
+        // EndScan
+        // Event of _DScannerEvents, DISPID: 1
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_EndScanEventHandler EndScan;
+        
+        // OCRRecognized
+        // Event of _DScannerEvents, DISPID: 2
+        //
+        // raised through _DScannerEvents_EventProvider
+        public virtual extern event _DScannerEvents_OCRRecognizedEventHandler OCRRecognized;
     }
 }
