@@ -2,7 +2,7 @@ namespace SCANNERLib {
     
     
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    internal sealed class _DScannerEvents_SinkHelper : _DScannerEvents {
+    public sealed class _DScannerEvents_SinkHelper : _DScannerEvents {
         
         internal _DScannerEvents_ClickEventHandler m_ClickDelegate;
         
