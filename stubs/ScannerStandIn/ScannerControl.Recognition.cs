@@ -21,8 +21,8 @@ namespace ScannerStandIn
         private Rectangle ocrRect;
         private string recognized = "";
 
-        // The page, or the part of it within the rectangle where one is given, as a PNG.
-        private string PagePart(Rectangle part, string name)
+        // The page, or the part of it within the rectangle where one is given, as a PNG; origin is where that part starts.
+        private string PagePart(Rectangle part, string name, out Point origin)
         {
             string file = Temp(name);
             var area = new Rectangle(0, 0, Page.Width, Page.Height);
@@ -30,6 +30,7 @@ namespace ScannerStandIn
             {
                 area.Intersect(part);
             }
+            origin = area.Location;
             using (var image = Page.Clone(area, Page.PixelFormat))
             {
                 image.Save(file, ImageFormat.Png);
@@ -45,17 +46,18 @@ namespace ScannerStandIn
         {
             chars.Clear();
             recognized = "";
-            bool success = Page != null && Run("tesseract", Dictionary(strDictionaryPath) + Quote(PagePart(ocrRect, "ocr.png")) + " "
+            Point origin = Point.Empty;
+            bool success = Page != null && Run("tesseract", Dictionary(strDictionaryPath) + Quote(PagePart(ocrRect, "ocr.png", out origin)) + " "
                 + Quote(Temp("ocr")) + " -c hocr_char_boxes=1 hocr", out _) == 0;
             if (success)
             {
-                ReadHocr(Temp("ocr.hocr"));
+                ReadHocr(Temp("ocr.hocr"), origin);
             }
             Raise(sink => sink.OCRRecognized(success));
             return (short)(success ? 0 : -1);
         }
 
-        private void ReadHocr(string file)
+        private void ReadHocr(string file, Point origin)
         {
             XDocument hocr;
             using (var reader = XmlReader.Create(file, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
@@ -78,7 +80,7 @@ namespace ScannerStandIn
                         int spaces = letter == letters.Count - 1 && word < words.Count - 1 ? 1 : 0;
                         chars.Add(new[]
                         {
-                            ocrRect.X + int.Parse(title[1]), ocrRect.Y + int.Parse(title[2]), ocrRect.X + int.Parse(title[3]), ocrRect.Y + int.Parse(title[4]),
+                            origin.X + int.Parse(title[1]), origin.Y + int.Parse(title[2]), origin.X + int.Parse(title[3]), origin.Y + int.Parse(title[4]),
                             letters[letter].Value[0], (int)Math.Round(double.Parse(title[7], System.Globalization.CultureInfo.InvariantCulture)), line, spaces,
                         });
                         text.Append(letters[letter].Value).Append(' ', spaces);
@@ -153,7 +155,7 @@ namespace ScannerStandIn
                 return -1;
             }
             // zbarimg exits with 4 when it finds none.
-            int exit = Run("zbarimg", "--xml -q " + Quote(PagePart(zone, "barcode.png")), out string xml);
+            int exit = Run("zbarimg", "--xml -q " + Quote(PagePart(zone, "barcode.png", out _)), out string xml);
             if (exit != 0 && exit != 4)
             {
                 return -1;
