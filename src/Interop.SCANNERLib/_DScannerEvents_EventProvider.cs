@@ -69,7 +69,7 @@ namespace SCANNERLib {
                 if (this.m_ConnectionPoint == null) {
                     return;
                 }
-                int index = this.m_aEventSinkHelpers.FindIndex(helper => getHandler(helper) == handler);
+                int index = this.m_aEventSinkHelpers.FindIndex(helper => getHandler(helper)?.Equals(handler) == true);
                 if (index < 0) {
                     return;
                 }

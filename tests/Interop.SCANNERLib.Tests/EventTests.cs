@@ -15,6 +15,8 @@ namespace SCANNERLib.Tests
             int scans = 0;
             _DScannerEvents_EndScanEventHandler handler = () => scans++;
             events.EndScan += handler;
+            _DScannerEvents_ClickEventHandler noClick = null;
+            events.Click -= noClick; // removes no other event's handler
             Scan(new Size(10, 10), new Size(10, 10));
             Assert.Equal(0, scanner.Scan());
             Assert.Equal(2, scans);
