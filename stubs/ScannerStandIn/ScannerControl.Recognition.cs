@@ -22,6 +22,7 @@ namespace ScannerStandIn
         private string recognized = "";
 
         // The page, or the part of it within the rectangle where one is given, as a PNG; origin is where that part starts.
+        // Null when the rectangle lies off the page.
         private string PagePart(Rectangle part, string name, out Point origin)
         {
             string file = Temp(name);
@@ -31,6 +32,10 @@ namespace ScannerStandIn
                 area.Intersect(part);
             }
             origin = area.Location;
+            if (area.Width == 0 || area.Height == 0)
+            {
+                return null;
+            }
             using (var image = Page.Clone(area, Page.PixelFormat))
             {
                 image.Save(file, ImageFormat.Png);
@@ -47,7 +52,8 @@ namespace ScannerStandIn
             chars.Clear();
             recognized = "";
             Point origin = Point.Empty;
-            bool success = Page != null && Run("tesseract", Dictionary(strDictionaryPath) + Quote(PagePart(ocrRect, "ocr.png", out origin)) + " "
+            string part = Page == null ? null : PagePart(ocrRect, "ocr.png", out origin);
+            bool success = part != null && Run("tesseract", Dictionary(strDictionaryPath) + Quote(part) + " "
                 + Quote(Temp("ocr")) + " -c hocr_char_boxes=1 hocr", out _) == 0;
             if (success)
             {
@@ -143,7 +149,14 @@ namespace ScannerStandIn
             {
                 return -1;
             }
-            File.Copy(Temp("searchable.pdf"), strPDFFile, true);
+            try
+            {
+                File.Copy(Temp("searchable.pdf"), strPDFFile, true);
+            }
+            catch (IOException)
+            {
+                return -1; // an exception would reach the caller as 0, success
+            }
             return 0;
         }
 
@@ -154,8 +167,13 @@ namespace ScannerStandIn
             {
                 return -1;
             }
+            string part = PagePart(zone, "barcode.png", out _);
+            if (part == null)
+            {
+                return 0; // a zone off the page holds none
+            }
             // zbarimg exits with 4 when it finds none.
-            int exit = Run("zbarimg", "--xml -q " + Quote(PagePart(zone, "barcode.png", out _)), out string xml);
+            int exit = Run("zbarimg", "--xml -q " + Quote(part), out string xml);
             if (exit != 0 && exit != 4)
             {
                 return -1;

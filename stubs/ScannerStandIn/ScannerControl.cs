@@ -188,6 +188,11 @@ namespace ScannerStandIn
                     {
                         area.Intersect(new Rectangle((int)(areaLeft * dpiX), (int)(areaTop * dpiY), (int)(areaWidth * dpiX), (int)(areaHeight * dpiY)));
                     }
+                    // A capture area that lies off the image holds nothing to scan.
+                    if (area.Width == 0 || area.Height == 0)
+                    {
+                        return -1;
+                    }
                     var page = new Bitmap(area.Width, area.Height);
                     page.SetResolution(dpiX, dpiY);
                     using (var graphics = Graphics.FromImage(page))
@@ -340,7 +345,15 @@ namespace ScannerStandIn
                 {
                     return false;
                 }
-                images[0].Save(file, format);
+                // Mono hands an exception back through _DScanner as 0, success: a file that can't be written is a failure.
+                try
+                {
+                    images[0].Save(file, format);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
                 return true;
             }
             var parts = images.Select((image, index) =>
@@ -402,7 +415,14 @@ namespace ScannerStandIn
             }
             using (var sized = Scaled(Page, width, height))
             {
-                sized.Save(file, ImageFormat.Png);
+                try
+                {
+                    sized.Save(file, ImageFormat.Png);
+                }
+                catch (Exception)
+                {
+                    return -1; // no such printer folder; an exception would reach the caller as 0
+                }
             }
             return 0;
         }

@@ -56,6 +56,9 @@ namespace SCANNERLib.Tests
             Assert.Equal(new Size(96, 144), page.Size);
             Assert.Equal(Color.Black.ToArgb(), page.GetPixel(0, 0).ToArgb());
             Assert.Equal(Color.White.ToArgb(), page.GetPixel(5, 0).ToArgb());
+            scanner.SetCaptureArea(5, 0, 1, 1); // off the images
+            Assert.Equal(-1, scanner.Scan());
+            Assert.Equal(4, scanner.GetActivePageNo());
         }
 
         [Fact]
@@ -131,6 +134,7 @@ namespace SCANNERLib.Tests
             Assert.Equal(0, scanner.Save(Out("page.pdf"), "PDF"));
             Assert.StartsWith("%PDF", File.ReadAllText(Out("page.pdf")));
             Assert.Equal(-1, scanner.Save(Out("page.xyz"), "XYZ"));
+            Assert.Equal(-1, scanner.Save(Out("no-folder/page.png"), "PNG"));
         }
 
         [Fact]
@@ -167,6 +171,8 @@ namespace SCANNERLib.Tests
                 Assert.Equal(Color.Black.ToArgb(), printed.GetPixel(5, 5).ToArgb());
             }
             Assert.Equal(new Size(60, 40), SizeOf(Out("office-1.png")));
+            Environment.SetEnvironmentVariable("SCANNER_PRINTER_DIR", Out("no-printer"));
+            Assert.Equal(-1, scanner.PrintImage(false));
         }
 
         [Fact]
@@ -250,9 +256,15 @@ namespace SCANNERLib.Tests
             Assert.Equal(-1, scanner.OCRStartScan(0, ""));
             Assert.False(recognized);
             Scan(new Size(100, 50));
+            recognized = null;
+            scanner.OCRSetRect(200, 0, 10, 10); // off the page
+            Assert.Equal(-1, scanner.OCRStartScan(0, ""));
+            Assert.False(recognized);
+            scanner.OCRSetRect(0, 0, 0, 0);
             Assert.Equal(-1, scanner.OCRStartScan(0, Out("no-dictionary")));
             Assert.Equal(0, scanner.OCRGetRecognizedCharCount());
             Assert.Equal(-1, scanner.OCR2SearchableMultipagePDF(Out("searchable.pdf"), 0, Out("no-dictionary")));
+            Assert.Equal(-1, scanner.OCR2SearchableMultipagePDF(Out("no-folder/searchable.pdf"), 0, ""));
         }
 
         [Fact]
