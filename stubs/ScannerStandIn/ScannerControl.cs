@@ -415,16 +415,8 @@ namespace ScannerStandIn
             }
             using (var sized = Scaled(Page, width, height))
             {
-                try
-                {
-                    sized.Save(file, ImageFormat.Png);
-                }
-                catch (Exception)
-                {
-                    return -1; // no such printer folder; an exception would reach the caller as 0
-                }
+                return (short)(SaveImages(new[] { sized }, file, "PNG") ? 0 : -1);
             }
-            return 0;
         }
 
         public short PrintImage(bool bShow) => Print(0, 0, null);
